@@ -1,0 +1,419 @@
+using System;
+
+namespace GarviRio
+{
+	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+	public partial class questoes4 : System.Windows.Forms.Form
+	{
+		private System.ComponentModel.IContainer components;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("Button2")]
+		private System.Windows.Forms.Button _Button2;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("Button1")]
+		private System.Windows.Forms.Button _Button1;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox3")]
+		private System.Windows.Forms.GroupBox _GroupBox3;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton9")]
+		private System.Windows.Forms.RadioButton _RadioButton9;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton10")]
+		private System.Windows.Forms.RadioButton _RadioButton10;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton11")]
+		private System.Windows.Forms.RadioButton _RadioButton11;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton12")]
+		private System.Windows.Forms.RadioButton _RadioButton12;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox2")]
+		private System.Windows.Forms.GroupBox _GroupBox2;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton5")]
+		private System.Windows.Forms.RadioButton _RadioButton5;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton6")]
+		private System.Windows.Forms.RadioButton _RadioButton6;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton7")]
+		private System.Windows.Forms.RadioButton _RadioButton7;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton8")]
+		private System.Windows.Forms.RadioButton _RadioButton8;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBox1")]
+		private System.Windows.Forms.GroupBox _GroupBox1;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton4")]
+		private System.Windows.Forms.RadioButton _RadioButton4;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton3")]
+		private System.Windows.Forms.RadioButton _RadioButton3;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton2")]
+		private System.Windows.Forms.RadioButton _RadioButton2;
+		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton1")]
+		private System.Windows.Forms.RadioButton _RadioButton1;
+
+		//Form overrides dispose to clean up the component list.
+		[System.Diagnostics.DebuggerNonUserCode()]
+		protected override void Dispose(bool disposing)
+		{
+			try {
+				if (disposing && components != null) {
+					components.Dispose();
+				}
+			}
+			finally {
+				base.Dispose(disposing);
+			}
+		}
+
+		//NOTE: The following procedure is required by the Windows Form Designer
+		//It can be modified using the Windows Form Designer.  
+		//Do not modify it using the code editor.
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(questoes4));
+			this.Button2 = new System.Windows.Forms.Button();
+			this.Button1 = new System.Windows.Forms.Button();
+			this.GroupBox3 = new System.Windows.Forms.GroupBox();
+			this.RadioButton9 = new System.Windows.Forms.RadioButton();
+			this.RadioButton10 = new System.Windows.Forms.RadioButton();
+			this.RadioButton11 = new System.Windows.Forms.RadioButton();
+			this.RadioButton12 = new System.Windows.Forms.RadioButton();
+			this.GroupBox2 = new System.Windows.Forms.GroupBox();
+			this.RadioButton5 = new System.Windows.Forms.RadioButton();
+			this.RadioButton6 = new System.Windows.Forms.RadioButton();
+			this.RadioButton7 = new System.Windows.Forms.RadioButton();
+			this.RadioButton8 = new System.Windows.Forms.RadioButton();
+			this.GroupBox1 = new System.Windows.Forms.GroupBox();
+			this.RadioButton4 = new System.Windows.Forms.RadioButton();
+			this.RadioButton3 = new System.Windows.Forms.RadioButton();
+			this.RadioButton2 = new System.Windows.Forms.RadioButton();
+			this.RadioButton1 = new System.Windows.Forms.RadioButton();
+			this.GroupBox3.SuspendLayout();
+			this.GroupBox2.SuspendLayout();
+			this.GroupBox1.SuspendLayout();
+			this.SuspendLayout();
+			//
+			//Button2
+			//
+			this.Button2.Location = new System.Drawing.Point(291, 387);
+			this.Button2.Name = "Button2";
+			this.Button2.Size = new System.Drawing.Size(125, 23);
+			this.Button2.TabIndex = 6;
+			this.Button2.Text = "Próximas Questões";
+			this.Button2.UseVisualStyleBackColor = true;
+			//
+			//Button1
+			//
+			this.Button1.Location = new System.Drawing.Point(21, 387);
+			this.Button1.Name = "Button1";
+			this.Button1.Size = new System.Drawing.Size(125, 23);
+			this.Button1.TabIndex = 5;
+			this.Button1.Text = "Questões Anteriores";
+			this.Button1.UseVisualStyleBackColor = true;
+			//
+			//GroupBox3
+			//
+			this.GroupBox3.Controls.Add(this.RadioButton9);
+			this.GroupBox3.Controls.Add(this.RadioButton10);
+			this.GroupBox3.Controls.Add(this.RadioButton11);
+			this.GroupBox3.Controls.Add(this.RadioButton12);
+			this.GroupBox3.Location = new System.Drawing.Point(12, 250);
+			this.GroupBox3.Name = "GroupBox3";
+			this.GroupBox3.Size = new System.Drawing.Size(415, 117);
+			this.GroupBox3.TabIndex = 8;
+			this.GroupBox3.TabStop = false;
+			this.GroupBox3.Text = "Questão 12 - Qual equipamento interliga os computadores de uma rede local?";
+			//
+			//RadioButton9
+			//
+			this.RadioButton9.AutoSize = true;
+			this.RadioButton9.Location = new System.Drawing.Point(9, 88);
+			this.RadioButton9.Name = "RadioButton9";
+			this.RadioButton9.Size = new System.Drawing.Size(62, 17);
+			this.RadioButton9.TabIndex = 12;
+			this.RadioButton9.TabStop = true;
+			this.RadioButton9.Text = "Scanner";
+			this.RadioButton9.UseVisualStyleBackColor = true;
+			//
+			//RadioButton10
+			//
+			this.RadioButton10.AutoSize = true;
+			this.RadioButton10.Location = new System.Drawing.Point(9, 65);
+			this.RadioButton10.Name = "RadioButton10";
+			this.RadioButton10.Size = new System.Drawing.Size(74, 17);
+			this.RadioButton10.TabIndex = 11;
+			this.RadioButton10.TabStop = true;
+			this.RadioButton10.Text = "Impressora";
+			this.RadioButton10.UseVisualStyleBackColor = true;
+			//
+			//RadioButton11
+			//
+			this.RadioButton11.AutoSize = true;
+			this.RadioButton11.Location = new System.Drawing.Point(9, 42);
+			this.RadioButton11.Name = "RadioButton11";
+			this.RadioButton11.Size = new System.Drawing.Size(62, 17);
+			this.RadioButton11.TabIndex = 10;
+			this.RadioButton11.TabStop = true;
+			this.RadioButton11.Text = "Webcam";
+			this.RadioButton11.UseVisualStyleBackColor = true;
+			//
+			//RadioButton12
+			//
+			this.RadioButton12.AutoSize = true;
+			this.RadioButton12.Location = new System.Drawing.Point(9, 19);
+			this.RadioButton12.Name = "RadioButton12";
+			this.RadioButton12.Size = new System.Drawing.Size(57, 17);
+			this.RadioButton12.TabIndex = 9;
+			this.RadioButton12.TabStop = true;
+			this.RadioButton12.Text = "Switch";
+			this.RadioButton12.UseVisualStyleBackColor = true;
+			//
+			//GroupBox2
+			//
+			this.GroupBox2.Controls.Add(this.RadioButton5);
+			this.GroupBox2.Controls.Add(this.RadioButton6);
+			this.GroupBox2.Controls.Add(this.RadioButton7);
+			this.GroupBox2.Controls.Add(this.RadioButton8);
+			this.GroupBox2.Location = new System.Drawing.Point(12, 129);
+			this.GroupBox2.Name = "GroupBox2";
+			this.GroupBox2.Size = new System.Drawing.Size(415, 115);
+			this.GroupBox2.TabIndex = 9;
+			this.GroupBox2.TabStop = false;
+			this.GroupBox2.Text = "Questão 11 - Qual cabo de rede usa o conector RJ-45?";
+			//
+			//RadioButton5
+			//
+			this.RadioButton5.AutoSize = true;
+			this.RadioButton5.Location = new System.Drawing.Point(9, 88);
+			this.RadioButton5.Name = "RadioButton5";
+			this.RadioButton5.Size = new System.Drawing.Size(68, 17);
+			this.RadioButton5.TabIndex = 8;
+			this.RadioButton5.TabStop = true;
+			this.RadioButton5.Text = "Cabo VGA";
+			this.RadioButton5.UseVisualStyleBackColor = true;
+			//
+			//RadioButton6
+			//
+			this.RadioButton6.AutoSize = true;
+			this.RadioButton6.Location = new System.Drawing.Point(9, 65);
+			this.RadioButton6.Name = "RadioButton6";
+			this.RadioButton6.Size = new System.Drawing.Size(84, 17);
+			this.RadioButton6.TabIndex = 7;
+			this.RadioButton6.TabStop = true;
+			this.RadioButton6.Text = "Par trançado";
+			this.RadioButton6.UseVisualStyleBackColor = true;
+			//
+			//RadioButton7
+			//
+			this.RadioButton7.AutoSize = true;
+			this.RadioButton7.Location = new System.Drawing.Point(9, 42);
+			this.RadioButton7.Name = "RadioButton7";
+			this.RadioButton7.Size = new System.Drawing.Size(73, 17);
+			this.RadioButton7.TabIndex = 6;
+			this.RadioButton7.TabStop = true;
+			this.RadioButton7.Text = "Cabo SATA";
+			this.RadioButton7.UseVisualStyleBackColor = true;
+			//
+			//RadioButton8
+			//
+			this.RadioButton8.AutoSize = true;
+			this.RadioButton8.Location = new System.Drawing.Point(9, 19);
+			this.RadioButton8.Name = "RadioButton8";
+			this.RadioButton8.Size = new System.Drawing.Size(89, 17);
+			this.RadioButton8.TabIndex = 5;
+			this.RadioButton8.TabStop = true;
+			this.RadioButton8.Text = "Cabo de força";
+			this.RadioButton8.UseVisualStyleBackColor = true;
+			//
+			//GroupBox1
+			//
+			this.GroupBox1.Controls.Add(this.RadioButton4);
+			this.GroupBox1.Controls.Add(this.RadioButton3);
+			this.GroupBox1.Controls.Add(this.RadioButton2);
+			this.GroupBox1.Controls.Add(this.RadioButton1);
+			this.GroupBox1.Location = new System.Drawing.Point(12, 12);
+			this.GroupBox1.Name = "GroupBox1";
+			this.GroupBox1.Size = new System.Drawing.Size(415, 111);
+			this.GroupBox1.TabIndex = 7;
+			this.GroupBox1.TabStop = false;
+			this.GroupBox1.Text = "Questão 10 - Que aparelho mantém o computador ligado numa queda de luz?";
+			//
+			//RadioButton4
+			//
+			this.RadioButton4.AutoSize = true;
+			this.RadioButton4.Location = new System.Drawing.Point(9, 88);
+			this.RadioButton4.Name = "RadioButton4";
+			this.RadioButton4.Size = new System.Drawing.Size(63, 17);
+			this.RadioButton4.TabIndex = 4;
+			this.RadioButton4.TabStop = true;
+			this.RadioButton4.Text = "Nobreak";
+			this.RadioButton4.UseVisualStyleBackColor = true;
+			//
+			//RadioButton3
+			//
+			this.RadioButton3.AutoSize = true;
+			this.RadioButton3.Location = new System.Drawing.Point(9, 65);
+			this.RadioButton3.Name = "RadioButton3";
+			this.RadioButton3.Size = new System.Drawing.Size(89, 17);
+			this.RadioButton3.TabIndex = 3;
+			this.RadioButton3.TabStop = true;
+			this.RadioButton3.Text = "Placa de rede";
+			this.RadioButton3.UseVisualStyleBackColor = true;
+			//
+			//RadioButton2
+			//
+			this.RadioButton2.AutoSize = true;
+			this.RadioButton2.Location = new System.Drawing.Point(9, 42);
+			this.RadioButton2.Name = "RadioButton2";
+			this.RadioButton2.Size = new System.Drawing.Size(65, 17);
+			this.RadioButton2.TabIndex = 2;
+			this.RadioButton2.TabStop = true;
+			this.RadioButton2.Text = "Roteador";
+			this.RadioButton2.UseVisualStyleBackColor = true;
+			//
+			//RadioButton1
+			//
+			this.RadioButton1.AutoSize = true;
+			this.RadioButton1.Location = new System.Drawing.Point(9, 19);
+			this.RadioButton1.Name = "RadioButton1";
+			this.RadioButton1.Size = new System.Drawing.Size(95, 17);
+			this.RadioButton1.TabIndex = 1;
+			this.RadioButton1.TabStop = true;
+			this.RadioButton1.Text = "Filtro de linha";
+			this.RadioButton1.UseVisualStyleBackColor = true;
+			//
+			//questoes4
+			//
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(439, 422);
+			this.Controls.Add(this.GroupBox3);
+			this.Controls.Add(this.GroupBox2);
+			this.Controls.Add(this.GroupBox1);
+			this.Controls.Add(this.Button2);
+			this.Controls.Add(this.Button1);
+			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
+			this.Name = "questoes4";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "Auto-Avaliação Instituto Modelo";
+			this.GroupBox3.ResumeLayout(false);
+			this.GroupBox3.PerformLayout();
+			this.GroupBox2.ResumeLayout(false);
+			this.GroupBox2.PerformLayout();
+			this.GroupBox1.ResumeLayout(false);
+			this.GroupBox1.PerformLayout();
+			this.ResumeLayout(false);
+		}
+		internal virtual System.Windows.Forms.Button Button2 {
+			get { return _Button2; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				System.EventHandler value_Click = new System.EventHandler(Button2_Click);
+				if (_Button2 != null) {
+					_Button2.Click -= value_Click;
+				}
+				_Button2 = value;
+				if (_Button2 != null) {
+					_Button2.Click += value_Click;
+				}
+			}
+		}
+		internal virtual System.Windows.Forms.Button Button1 {
+			get { return _Button1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set {
+				System.EventHandler value_Click = new System.EventHandler(Button1_Click);
+				if (_Button1 != null) {
+					_Button1.Click -= value_Click;
+				}
+				_Button1 = value;
+				if (_Button1 != null) {
+					_Button1.Click += value_Click;
+				}
+			}
+		}
+		internal virtual System.Windows.Forms.GroupBox GroupBox3 {
+			get { return _GroupBox3; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _GroupBox3 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton9 {
+			get { return _RadioButton9; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton9 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton10 {
+			get { return _RadioButton10; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton10 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton11 {
+			get { return _RadioButton11; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton11 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton12 {
+			get { return _RadioButton12; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton12 = value; }
+		}
+		internal virtual System.Windows.Forms.GroupBox GroupBox2 {
+			get { return _GroupBox2; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _GroupBox2 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton5 {
+			get { return _RadioButton5; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton5 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton6 {
+			get { return _RadioButton6; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton6 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton7 {
+			get { return _RadioButton7; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton7 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton8 {
+			get { return _RadioButton8; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton8 = value; }
+		}
+		internal virtual System.Windows.Forms.GroupBox GroupBox1 {
+			get { return _GroupBox1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _GroupBox1 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton4 {
+			get { return _RadioButton4; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton4 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton3 {
+			get { return _RadioButton3; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton3 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton2 {
+			get { return _RadioButton2; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton2 = value; }
+		}
+		internal virtual System.Windows.Forms.RadioButton RadioButton1 {
+			get { return _RadioButton1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { _RadioButton1 = value; }
+		}
+	}
+}
