@@ -266,7 +266,7 @@ namespace GarviRio {
 				erro[12] = 1;
 			}
 			
-			if (GarviRio.My.MyProject.Forms.questoes4.RadioButton7.Checked) {
+			if (GarviRio.My.MyProject.Forms.questoes5.RadioButton7.Checked) {
 				acertou[4] = checked(acertou[4] + 1);
 			}
 			else {
