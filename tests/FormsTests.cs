@@ -8,6 +8,7 @@ namespace GarviRio.Tests
     {
         public FormsTests()
         {
+            // Each test starts from new forms, as the program does: a disposed form is created anew.
             var forms = MyProject.Forms;
             foreach (Form form in new Form[] { forms.Form1, forms.questoes, forms.questoes2, forms.questoes3, forms.questoes4, forms.questoes5, forms.questoes6, forms.resultado })
             {
