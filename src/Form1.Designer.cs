@@ -65,15 +65,15 @@ namespace GarviRio
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = new System.EventHandler(Button1_Click);
+                System.EventHandler handler = new System.EventHandler(Button1_Click);
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= value_Click;
+                    _Button1.Click -= handler;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += value_Click;
+                    _Button1.Click += handler;
                 }
             }
         }

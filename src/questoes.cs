@@ -494,13 +494,13 @@ namespace GarviRio {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_1 = new System.EventHandler(this.Button1_Click);
+                System.EventHandler handler = new System.EventHandler(this.Button1_Click);
                 if ((this._Button1 != null)) {
-                    this._Button1.Click -= value_1;
+                    this._Button1.Click -= handler;
                 }
                 this._Button1 = value;
                 if ((this._Button1 != null)) {
-                    this._Button1.Click += value_1;
+                    this._Button1.Click += handler;
                 }
             }
         }
@@ -513,13 +513,13 @@ namespace GarviRio {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_1 = new System.EventHandler(this.Button2_Click);
+                System.EventHandler handler = new System.EventHandler(this.Button2_Click);
                 if ((this._Button2 != null)) {
-                    this._Button2.Click -= value_1;
+                    this._Button2.Click -= handler;
                 }
                 this._Button2 = value;
                 if ((this._Button2 != null)) {
-                    this._Button2.Click += value_1;
+                    this._Button2.Click += handler;
                 }
             }
         }

@@ -300,13 +300,13 @@ namespace GarviRio
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler value_Click = new System.EventHandler(Button2_Click);
+				System.EventHandler handler = new System.EventHandler(Button2_Click);
 				if (_Button2 != null) {
-					_Button2.Click -= value_Click;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null) {
-					_Button2.Click += value_Click;
+					_Button2.Click += handler;
 				}
 			}
 		}
@@ -315,13 +315,13 @@ namespace GarviRio
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler value_Click = new System.EventHandler(Button1_Click);
+				System.EventHandler handler = new System.EventHandler(Button1_Click);
 				if (_Button1 != null) {
-					_Button1.Click -= value_Click;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null) {
-					_Button1.Click += value_Click;
+					_Button1.Click += handler;
 				}
 			}
 		}

@@ -398,15 +398,15 @@ namespace GarviRio
             [System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = new EventHandler(this.Button2_Click);
+                EventHandler handler = new EventHandler(this.Button2_Click);
                 if ((this._Button2 != null))
                 {
-                    this._Button2.Click -= eventHandler;
+                    this._Button2.Click -= handler;
                 }
                 this._Button2 = value;
                 if ((this._Button2 != null))
                 {
-                    this._Button2.Click += eventHandler;
+                    this._Button2.Click += handler;
                 }
             }
         }
@@ -423,15 +423,15 @@ namespace GarviRio
             [System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = new EventHandler(this.Button1_Click);
+                EventHandler handler = new EventHandler(this.Button1_Click);
                 if ((this._Button1 != null))
                 {
-                    this._Button1.Click -= eventHandler;
+                    this._Button1.Click -= handler;
                 }
                 this._Button1 = value;
                 if ((this._Button1 != null))
                 {
-                    this._Button1.Click += eventHandler;
+                    this._Button1.Click += handler;
                 }
             }
         }
